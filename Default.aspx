@@ -1,0 +1,3 @@
+<%@ Page %>
+<%@ Register TagPrefix="uc" TagName="SearchInfoResultGrid" Src="src/SearchInfoResultGrid.ascx" %>
+<form runat="server"><uc:SearchInfoResultGrid runat="server" /></form>
